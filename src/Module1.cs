@@ -1,0 +1,319 @@
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+using System;
+using System.IO;
+using System.Windows.Forms;
+using Files_Info_view.My;
+
+namespace Files_Info_view
+{
+    [StandardModule]
+    internal sealed partial class Module1
+    {
+        public static string DrivePachHDD;
+        public static string targetf;
+        public static string targetfBef;
+        public static string SaveDir;
+        public static string SaveFile;
+        public static string GetDirList;
+        public static string GetRootDirList;
+        public static string GetFileList;
+        public static string dateget;
+        public static string dateget2;
+        public static string actualtime;
+        public static string Shour;
+        public static string Smin;
+        public static string NameGenerateFile;
+        public static string PutFileName;
+        public static string SizeDirFull;
+        public static string SizeFileFull;
+        public static string DecimalNumber1;
+        public static string DecimalNumber2;
+        public static string DecimalNumber3;
+        public static string DecimalNumber4;
+        public static string DecimalNumber5;
+        public static string DecimalNumber6;
+        public static string DecimalNumber7;
+        public static string CountFolders = Conversions.ToString(0);
+        public static string CountFiles = Conversions.ToString(0);
+        public static string CountRootFolders = Conversions.ToString(0);
+        public static string Path0;
+        public static string Path1;
+        public static string CountSpecificFiles = Conversions.ToString(0);
+        public static string SearchText;
+        public static string hddfreespace;
+        public static string hddtotalsize;
+        public static string hddusedsize;
+        public static string hddPercent;
+        public static string hddPercentFree;
+
+        public static int GetDrivers()
+        {
+            MyProject.Forms.Form1.DriversList.Items.Clear();
+            DriveInfo[] drives = DriveInfo.GetDrives();
+            int index = 0;
+            foreach (DriveInfo drive in drives)
+            {
+                MyProject.Forms.Form1.DriversList.Items.Add(drive.Name);
+            }
+
+            return index;
+        }
+
+        public static int OpenFolderRoot()
+        {
+            int index = 0;
+
+            if (Directory.Exists(targetf))
+            {
+                MyProject.Forms.Form1.FileList.Items.Clear();
+                MyProject.Forms.Form1.HideFileList.Items.Clear();
+                var dirInfo = new DirectoryInfo(targetf);
+                var dirs = dirInfo.GetDirectories();
+                GetRootDirList = "";
+                foreach (DirectoryInfo dir in dirs)
+                {
+                    MyProject.Forms.Form1.FileList.Items.Add(dir.ToString());
+                    MyProject.Forms.Form1.HideFileList.Items.Add(dir.ToString());
+                    GetRootDirList = GetRootDirList + "\r\n" + dir.ToString();
+                }
+
+                CountFolders = Conversions.ToString(MyProject.Forms.Form1.FileList.Items.Count);
+                MyProject.Forms.Form1.FileList.Items.Add("=== Ф А Й Л О В Е: ===");
+                var fileInfo = new DirectoryInfo(targetf);
+                var files = fileInfo.GetFiles(MyProject.Forms.Form1.FileTypeList.Text);
+                GetFileList = "";
+                foreach (FileInfo file in files)
+                {
+                    MyProject.Forms.Form1.FileList.Items.Add(file.ToString());
+                    MyProject.Forms.Form1.HideFileList.Items.Add(file.ToString());
+                    GetFileList = GetFileList + "\r\n" + file.ToString();
+                }
+
+                CountDir_and_Files();
+            }
+            else
+            {
+                targetf = targetfBef;
+            }
+
+            MyProject.Forms.Form1.ToolDate1.Text = "";
+            return index;
+        }
+
+        public static int NavigationBack()
+        {
+            int index = 0;
+            if (Operators.CompareString(targetf + "\\", DrivePachHDD, false) != 0)
+            {
+                string str = targetf;
+                string substring = str.Substring(0, str.LastIndexOf("\\"));
+                targetf = substring;
+            }
+
+            MyProject.Forms.Form1.txtTarget.Text = targetf;
+            refreshNavigation();
+            return index;
+        }
+
+        public static int CountDir_and_Files()
+        {
+            int index = 0;
+            if (Operators.CompareString(MyProject.Forms.Form1.FileTypeList.Text, "*.*", false) == 0)
+            {
+                if (Operators.CompareString(targetf, DrivePachHDD, false) == 0 | Operators.CompareString(targetf + "\\", DrivePachHDD, false) == 0)
+                    CountFiles = Conversions.ToString(MyProject.Forms.Form1.FileList.Items.Count - Conversions.ToDouble(CountFolders));
+                else
+                {
+                    CountFiles = Conversions.ToString(MyProject.Forms.Form1.FileList.Items.Count - Conversions.ToDouble(CountFolders) - 1.0);
+                }
+
+                MyProject.Forms.Form1.txtTarget.Text = targetf;
+                MyProject.Forms.Form1.Label2.Text = CountFolders;
+                MyProject.Forms.Form1.Label3.Text = CountFiles;
+                CountSpecificFiles = CountFiles;
+                MyProject.Forms.Form1.Label4.Text = CountSpecificFiles;
+            }
+            else
+            {
+                if (!(Operators.CompareString(targetf, DrivePachHDD, false) == 0 | Operators.CompareString(targetf + "\\", DrivePachHDD, false) == 0))
+                {
+                    CountSpecificFiles = Conversions.ToString(MyProject.Forms.Form1.FileList.Items.Count - Conversions.ToDouble(CountFolders) - 1.0);
+                }
+                else
+                    CountSpecificFiles = Conversions.ToString(MyProject.Forms.Form1.FileList.Items.Count - Conversions.ToDouble(CountFolders));
+                MyProject.Forms.Form1.txtTarget.Text = targetf;
+                MyProject.Forms.Form1.Label2.Text = CountFolders;
+                MyProject.Forms.Form1.Label3.Text = CountFiles;
+                MyProject.Forms.Form1.Label4.Text = CountSpecificFiles;
+            }
+
+            return index;
+        }
+
+        public static int DateTimeSet()
+        {
+            int index = 0;
+            dateget = Conversions.ToString(DateAndTime.DateString[3]) + Conversions.ToString(DateAndTime.DateString[4]) + "." + Conversions.ToString(DateAndTime.DateString[0]) + Conversions.ToString(DateAndTime.DateString[1]) + "." + Conversions.ToString(DateAndTime.DateString[6]) + Conversions.ToString(DateAndTime.DateString[7]) + Conversions.ToString(DateAndTime.DateString[8]) + Conversions.ToString(DateAndTime.DateString[9]);
+            Shour = Conversions.ToString(Conversion.Val(DateAndTime.TimeString[0]));
+            Shour += Conversions.ToString(Conversion.Val(DateAndTime.TimeString[1]));
+            Smin = Conversions.ToString(Conversion.Val(DateAndTime.TimeString[3]));
+            Smin += Conversions.ToString(Conversion.Val(DateAndTime.TimeString[4]));
+            actualtime = dateget + " " + Shour + ":" + Smin;
+            return index;
+        }
+
+        public static int DateTimeSet2()
+        {
+            int index = 0;
+            dateget2 = Conversions.ToString(DateAndTime.DateString[3]) + Conversions.ToString(DateAndTime.DateString[4]) + "-" + Conversions.ToString(DateAndTime.DateString[0]) + Conversions.ToString(DateAndTime.DateString[1]) + "-" + Conversions.ToString(DateAndTime.DateString[6]) + Conversions.ToString(DateAndTime.DateString[7]) + Conversions.ToString(DateAndTime.DateString[8]) + Conversions.ToString(DateAndTime.DateString[9]);
+            return index;
+        }
+
+        public static int DirSize()
+        {
+            int index = 0;
+            SizeDirFull = "";
+            if (!(Operators.CompareString(targetf + "\\", DrivePachHDD, false) == 0) & !(Operators.CompareString(targetf, DrivePachHDD, false) == 0))
+            {
+                if (Directory.Exists(targetf))
+                {
+                    var idInfo = new DirectoryInfo(targetf);
+                    var files = idInfo.GetFiles("*.*", System.IO.SearchOption.AllDirectories);
+                    long SizeBytes = 0L;
+                    foreach (var file in files)
+                    {
+                        SizeBytes += file.Length;
+                    }
+
+                    MyProject.Forms.Form1.Label05.Text = targetf;
+                    switch (MyProject.Forms.Form1.SizeOption.SelectedIndex)
+                    {
+                        case 0:
+                            if (SizeBytes < 1048576L)
+                            {
+                                SizeDirFull = Conversions.ToString(SizeBytes / 1024.0);
+                                DecimalNumber1 = SizeDirFull;
+                                SizeDirFull = Strings.FormatNumber(DecimalNumber1, 2);
+                                MyProject.Forms.Form1.Label5.Text = SizeDirFull + " KB";
+                            }
+
+                            if (SizeBytes >= 1048576L & SizeBytes <= 1073741823L)
+                            {
+                                SizeDirFull = Conversions.ToString(SizeBytes / 1048576.0);
+                                DecimalNumber1 = SizeDirFull;
+                                SizeDirFull = Strings.FormatNumber(DecimalNumber1, 2);
+                                MyProject.Forms.Form1.Label5.Text = SizeDirFull + " MB";
+                            }
+
+                            if (SizeBytes > 1073741824L)
+                            {
+                                SizeDirFull = Conversions.ToString(SizeBytes / 1073741824.0);
+                                DecimalNumber1 = SizeDirFull;
+                                SizeDirFull = Strings.FormatNumber(DecimalNumber1, 2);
+                                MyProject.Forms.Form1.Label5.Text = SizeDirFull + " GB";
+                            }
+
+                            break;
+                        case 1:
+                            SizeDirFull = Conversions.ToString(SizeBytes / 1024.0);
+                            DecimalNumber1 = SizeDirFull;
+                            SizeDirFull = Strings.FormatNumber(DecimalNumber1, 2);
+                            MyProject.Forms.Form1.Label5.Text = SizeDirFull + " " + MyProject.Forms.Form1.SizeOption.Text;
+                            break;
+                        case 2:
+                            SizeDirFull = Conversions.ToString(SizeBytes / 1048576.0);
+                            DecimalNumber1 = SizeDirFull;
+                            SizeDirFull = Strings.FormatNumber(DecimalNumber1, 2);
+                            MyProject.Forms.Form1.Label5.Text = SizeDirFull + " " + MyProject.Forms.Form1.SizeOption.Text;
+                            break;
+                        case 3:
+                            SizeDirFull = Conversions.ToString(SizeBytes / 1073741824.0);
+                            DecimalNumber1 = SizeDirFull;
+                            SizeDirFull = Strings.FormatNumber(DecimalNumber1, 2);
+                            MyProject.Forms.Form1.Label5.Text = SizeDirFull + " " + MyProject.Forms.Form1.SizeOption.Text;
+                            break;
+                    }
+                }
+            }
+
+            return index;
+        }
+
+        public static int FileSize()
+        {
+            SizeFileFull = "";
+            int index = 0;
+            if (Operators.CompareString(targetf, DrivePachHDD, false) != 0)
+                Path1 = targetf + "\\" + MyProject.Forms.Form1.FileList.Text;
+            else
+                Path1 = targetf + MyProject.Forms.Form1.FileList.Text;
+            if (File.Exists(Path1))
+            {
+                var fileInDirInfo = new FileInfo(Path1);
+                long fileLength = fileInDirInfo.Length;
+                SizeFileFull = fileLength.ToString();
+                if (Conversions.ToDouble(SizeFileFull) < 1048576.0)
+                {
+                    SizeFileFull = Conversions.ToString(Conversions.ToDouble(SizeFileFull) / 1024.0);
+                    DecimalNumber7 = SizeFileFull;
+                    SizeFileFull = Strings.FormatNumber(DecimalNumber7, 2);
+                    MyProject.Forms.Form3.LabelFileSize.Text = SizeFileFull + " KB";
+                }
+
+                if (Conversions.ToDouble(SizeFileFull) >= 1048576.0 & Conversions.ToDouble(SizeFileFull) <= 1073741823.0)
+                {
+                    SizeFileFull = Conversions.ToString(Conversions.ToDouble(SizeFileFull) / 1048576.0);
+                    DecimalNumber7 = SizeFileFull;
+                    SizeFileFull = Strings.FormatNumber(DecimalNumber7, 2);
+                    MyProject.Forms.Form3.LabelFileSize.Text = SizeFileFull + " MB";
+                }
+
+                if (Conversions.ToDouble(SizeFileFull) > 1073741824.0)
+                {
+                    SizeFileFull = Conversions.ToString(Conversions.ToDouble(SizeFileFull) / 1073741824.0);
+                    DecimalNumber7 = SizeFileFull;
+                    SizeFileFull = Strings.FormatNumber(DecimalNumber7, 2);
+                    MyProject.Forms.Form3.LabelFileSize.Text = SizeFileFull + " GB";
+                }
+
+                MyProject.Forms.Form3.LabelFileName.Text = MyProject.Forms.Form1.FileList.Text;
+            }
+            else
+            {
+                Interaction.MsgBox("Няма избран файл !", MsgBoxStyle.Information, "F&F Viewer");
+            }
+
+            return index;
+        }
+
+        public static int OpenContainerF()
+        {
+            int index = 0;
+            if (Operators.CompareString(targetf, "", false) != 0)
+            {
+                if (Operators.CompareString(targetf, DrivePachHDD, false) != 0)
+                {
+                    Path0 = targetf + "\\" + MyProject.Forms.Form1.FileList.Text;
+                    if (System.IO.File.Exists(Path0)) Interaction.Shell("explorer /select,\"" + Path0 + "\"", AppWinStyle.NormalFocus);
+                }
+                else
+                {
+                    Path0 = targetf + MyProject.Forms.Form1.FileList.Text;
+                    if (System.IO.File.Exists(Path0)) Interaction.Shell("explorer /select,\"" + Path0 + "\"", AppWinStyle.NormalFocus);
+                }
+            }
+
+            return index;
+        }
+
+        public static int CopySubDirName()
+        {
+            targetf = targetf + "/";
+            int index = 0;
+            string DirectoryPath = Path.GetDirectoryName(targetf);
+            Clipboard.SetText(DirectoryPath);
+            return index;
+        }
+    }
+}
