@@ -1,6 +1,7 @@
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System;
+using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using Files_Info_view.My;
@@ -73,21 +74,22 @@ namespace Files_Info_view
                 GetRootDirList = "";
                 foreach (DirectoryInfo dir in dirs)
                 {
-                    MyProject.Forms.Form1.FileList.Items.Add(dir.ToString());
-                    MyProject.Forms.Form1.HideFileList.Items.Add(dir.ToString());
-                    GetRootDirList = GetRootDirList + "\r\n" + dir.ToString();
+                    MyProject.Forms.Form1.FileList.Items.Add(dir.Name);
+                    MyProject.Forms.Form1.HideFileList.Items.Add(dir.Name);
+                    GetRootDirList = GetRootDirList + "\r\n" + dir.Name;
                 }
 
                 CountFolders = Conversions.ToString(MyProject.Forms.Form1.FileList.Items.Count);
-                MyProject.Forms.Form1.FileList.Items.Add("=== Ф А Й Л О В Е: ===");
+                if (Operators.CompareString(targetf, DrivePachHDD, false) != 0)
+                    MyProject.Forms.Form1.FileList.Items.Add("=== Ф А Й Л О В Е: ===");
                 var fileInfo = new DirectoryInfo(targetf);
                 var files = fileInfo.GetFiles(MyProject.Forms.Form1.FileTypeList.Text);
                 GetFileList = "";
                 foreach (FileInfo file in files)
                 {
-                    MyProject.Forms.Form1.FileList.Items.Add(file.ToString());
-                    MyProject.Forms.Form1.HideFileList.Items.Add(file.ToString());
-                    GetFileList = GetFileList + "\r\n" + file.ToString();
+                    MyProject.Forms.Form1.FileList.Items.Add(file.Name);
+                    MyProject.Forms.Form1.HideFileList.Items.Add(file.Name);
+                    GetFileList = GetFileList + "\r\n" + file.Name;
                 }
 
                 CountDir_and_Files();
@@ -104,10 +106,10 @@ namespace Files_Info_view
         public static int NavigationBack()
         {
             int index = 0;
-            if (Operators.CompareString(targetf + "\\", DrivePachHDD, false) != 0)
+            if (Operators.CompareString(targetf + Path.DirectorySeparatorChar, DrivePachHDD, false) != 0)
             {
                 string str = targetf;
-                string substring = str.Substring(0, str.LastIndexOf("\\"));
+                string substring = str.Substring(0, str.LastIndexOf(Path.DirectorySeparatorChar));
                 targetf = substring;
             }
 
@@ -121,7 +123,7 @@ namespace Files_Info_view
             int index = 0;
             if (Operators.CompareString(MyProject.Forms.Form1.FileTypeList.Text, "*.*", false) == 0)
             {
-                if (Operators.CompareString(targetf, DrivePachHDD, false) == 0 | Operators.CompareString(targetf + "\\", DrivePachHDD, false) == 0)
+                if (Operators.CompareString(targetf, DrivePachHDD, false) == 0 | Operators.CompareString(targetf + Path.DirectorySeparatorChar, DrivePachHDD, false) == 0)
                     CountFiles = Conversions.ToString(MyProject.Forms.Form1.FileList.Items.Count - Conversions.ToDouble(CountFolders));
                 else
                 {
@@ -136,7 +138,7 @@ namespace Files_Info_view
             }
             else
             {
-                if (!(Operators.CompareString(targetf, DrivePachHDD, false) == 0 | Operators.CompareString(targetf + "\\", DrivePachHDD, false) == 0))
+                if (!(Operators.CompareString(targetf, DrivePachHDD, false) == 0 | Operators.CompareString(targetf + Path.DirectorySeparatorChar, DrivePachHDD, false) == 0))
                 {
                     CountSpecificFiles = Conversions.ToString(MyProject.Forms.Form1.FileList.Items.Count - Conversions.ToDouble(CountFolders) - 1.0);
                 }
@@ -174,7 +176,7 @@ namespace Files_Info_view
         {
             int index = 0;
             SizeDirFull = "";
-            if (!(Operators.CompareString(targetf + "\\", DrivePachHDD, false) == 0) & !(Operators.CompareString(targetf, DrivePachHDD, false) == 0))
+            if (!(Operators.CompareString(targetf + Path.DirectorySeparatorChar, DrivePachHDD, false) == 0) & !(Operators.CompareString(targetf, DrivePachHDD, false) == 0))
             {
                 if (Directory.Exists(targetf))
                 {
@@ -245,7 +247,7 @@ namespace Files_Info_view
             SizeFileFull = "";
             int index = 0;
             if (Operators.CompareString(targetf, DrivePachHDD, false) != 0)
-                Path1 = targetf + "\\" + MyProject.Forms.Form1.FileList.Text;
+                Path1 = targetf + Path.DirectorySeparatorChar + MyProject.Forms.Form1.FileList.Text;
             else
                 Path1 = targetf + MyProject.Forms.Form1.FileList.Text;
             if (File.Exists(Path1))
@@ -294,7 +296,7 @@ namespace Files_Info_view
             {
                 if (Operators.CompareString(targetf, DrivePachHDD, false) != 0)
                 {
-                    Path0 = targetf + "\\" + MyProject.Forms.Form1.FileList.Text;
+                    Path0 = targetf + Path.DirectorySeparatorChar + MyProject.Forms.Form1.FileList.Text;
                     if (System.IO.File.Exists(Path0)) Interaction.Shell("explorer /select,\"" + Path0 + "\"", AppWinStyle.NormalFocus);
                 }
                 else
@@ -313,6 +315,107 @@ namespace Files_Info_view
             int index = 0;
             string DirectoryPath = Path.GetDirectoryName(targetf);
             Clipboard.SetText(DirectoryPath);
+            return index;
+        }
+
+        public static int HDDProperties()
+        {
+            int index = 0;
+            if (Operators.CompareString(DrivePachHDD, "", false) != 0)
+            {
+                var drive = new DriveInfo(DrivePachHDD);
+                if (drive.IsReady && drive.TotalSize > 0L)
+                {
+                    hddtotalsize = Conversions.ToString(drive.TotalSize / 1073741824.0);
+                    hddfreespace = Conversions.ToString(drive.TotalFreeSpace / 1073741824.0);
+                    hddusedsize = Conversions.ToString((drive.TotalSize - drive.TotalFreeSpace) / 1073741824.0);
+                    hddPercent = Conversions.ToString((drive.TotalSize - drive.TotalFreeSpace) * 100.0 / drive.TotalSize);
+                    hddPercentFree = Conversions.ToString(drive.TotalFreeSpace * 100.0 / drive.TotalSize);
+                    DecimalNumber2 = Strings.FormatNumber(hddusedsize, 2);
+                    DecimalNumber3 = Strings.FormatNumber(hddPercent, 2);
+                    DecimalNumber4 = Strings.FormatNumber(hddfreespace, 2);
+                    DecimalNumber5 = Strings.FormatNumber(hddPercentFree, 2);
+                    DecimalNumber6 = Strings.FormatNumber(hddtotalsize, 2);
+                    MyProject.Forms.Form1.LabelUsedPercent.Text = DecimalNumber2 + " GB ( " + DecimalNumber3 + " % )";
+                    MyProject.Forms.Form1.LabelFreePercent.Text = DecimalNumber4 + " GB ( " + DecimalNumber5 + " % )";
+                    MyProject.Forms.Form1.LabelTotalSpace.Text = DecimalNumber6 + " GB";
+                    MyProject.Forms.Form1.ProgressBar1.Value = (int)Math.Round(Conversions.ToDouble(hddPercent));
+                }
+            }
+
+            return index;
+        }
+
+        public static int GetFolders()
+        {
+            int index = 0;
+            if (Directory.Exists(DrivePachHDD))
+            {
+                MyProject.Forms.Form1.FolderList.Items.Clear();
+                MyProject.Forms.Form1.HideDirList.Items.Clear();
+                var dirInfo = new DirectoryInfo(DrivePachHDD);
+                var dirs = dirInfo.GetDirectories();
+                GetDirList = "";
+                foreach (DirectoryInfo dir in dirs)
+                {
+                    MyProject.Forms.Form1.FolderList.Items.Add(dir.Name);
+                    MyProject.Forms.Form1.HideDirList.Items.Add(dir.Name);
+                    GetDirList = GetDirList + "\r\n" + dir.Name;
+                }
+
+                CountRootFolders = Conversions.ToString(MyProject.Forms.Form1.FolderList.Items.Count);
+                MyProject.Forms.Form1.Label1.Text = CountRootFolders;
+            }
+
+            return index;
+        }
+
+        public static int refreshNavigation()
+        {
+            int index = 0;
+            if (Operators.CompareString(targetf + Path.DirectorySeparatorChar, DrivePachHDD, false) == 0)
+                targetf = DrivePachHDD;
+            if (Directory.Exists(targetf))
+                OpenFolderRoot();
+            return index;
+        }
+
+        public static int SearchDir()
+        {
+            return SearchList(MyProject.Forms.Form1.FolderList, MyProject.Forms.Form1.HideDirList);
+        }
+
+        public static int SearchFile()
+        {
+            return SearchList(MyProject.Forms.Form1.FileList, MyProject.Forms.Form1.HideFileList);
+        }
+
+        private static int SearchList(ListBox list, ListBox hideList)
+        {
+            int index = 0;
+            list.Items.Clear();
+            foreach (object item in hideList.Items)
+            {
+                if (item.ToString().IndexOf(SearchText, StringComparison.CurrentCultureIgnoreCase) >= 0)
+                    list.Items.Add(item);
+            }
+
+            if (list.Items.Count == 0)
+            {
+                MyProject.Forms.Form1.txtSearch.ForeColor = Color.White;
+                MyProject.Forms.Form1.txtSearch.BackColor = Color.Red;
+            }
+
+            return index;
+        }
+
+        public static int CopyNameFile()
+        {
+            int index = 0;
+            if (Operators.CompareString(MyProject.Forms.Form1.FileList.Text, "", false) != 0)
+                Clipboard.SetText(MyProject.Forms.Form1.FileList.Text);
+            else
+                Interaction.MsgBox("Няма избран файл !", MsgBoxStyle.Information, "F&F Viewer");
             return index;
         }
     }

@@ -854,6 +854,7 @@ namespace Files_Info_view
             {
                 FileSystem.MkDir("C:\\F&F_viewer");
             }
+            Module1.DateTimeSet();
             this.ToolDate1.Text = Module1.dateget;
         }
 
@@ -869,10 +870,10 @@ namespace Files_Info_view
             }
             else
             {
-                Module1.targetf = Module1.targetf + "\\" + this.FolderList.Text;
+                Module1.targetf = Module1.targetf + Path.DirectorySeparatorChar + this.FolderList.Text;
             }
             this.txtTarget.Text = Module1.targetf;
-            Module1.LoadFilesList();
+            Module1.OpenFolderRoot();
         }
 
         private void DriversList_SelectedIndexChanged(object sender, EventArgs e)
@@ -894,7 +895,7 @@ namespace Files_Info_view
             }
             else
             {
-                Module1.targetf = Module1.targetf + "\\" + this.FileList.Text;
+                Module1.targetf = Module1.targetf + Path.DirectorySeparatorChar + this.FileList.Text;
             }
             Module1.OpenFolderRoot();
         }
@@ -956,7 +957,7 @@ namespace Files_Info_view
 
         private void CopyTargetToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Module1.CopyTarget();
+            Module1.CopySubDirName();
         }
 
         private void OpenContainFolderToolStripMenuItem_Click(object sender, EventArgs e)
