@@ -324,13 +324,15 @@ namespace Files_Info_view
             if (Operators.CompareString(DrivePachHDD, "", false) != 0)
             {
                 var drive = new DriveInfo(DrivePachHDD);
-                if (drive.IsReady && drive.TotalSize > 0L)
+                long total = drive.IsReady ? drive.TotalSize : 0L;
+                if (total > 0L)
                 {
-                    hddtotalsize = Conversions.ToString(drive.TotalSize / 1073741824.0);
-                    hddfreespace = Conversions.ToString(drive.TotalFreeSpace / 1073741824.0);
-                    hddusedsize = Conversions.ToString((drive.TotalSize - drive.TotalFreeSpace) / 1073741824.0);
-                    hddPercent = Conversions.ToString((drive.TotalSize - drive.TotalFreeSpace) * 100.0 / drive.TotalSize);
-                    hddPercentFree = Conversions.ToString(drive.TotalFreeSpace * 100.0 / drive.TotalSize);
+                    long free = drive.TotalFreeSpace;
+                    hddtotalsize = Conversions.ToString(total / 1073741824.0);
+                    hddfreespace = Conversions.ToString(free / 1073741824.0);
+                    hddusedsize = Conversions.ToString((total - free) / 1073741824.0);
+                    hddPercent = Conversions.ToString((total - free) * 100.0 / total);
+                    hddPercentFree = Conversions.ToString(free * 100.0 / total);
                     DecimalNumber2 = Strings.FormatNumber(hddusedsize, 2);
                     DecimalNumber3 = Strings.FormatNumber(hddPercent, 2);
                     DecimalNumber4 = Strings.FormatNumber(hddfreespace, 2);
