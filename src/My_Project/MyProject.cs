@@ -81,6 +81,15 @@ namespace Files_Info_view.My {
     
     internal partial class MyApplication : global::Microsoft.VisualBasic.ApplicationServices.WindowsFormsApplicationBase {
         
+        public MyApplication() {
+            this.Shutdown += new global::Microsoft.VisualBasic.ApplicationServices.ShutdownEventHandler(this.MyApplication_Shutdown);
+        }
+        
+        // Mono finalizes Form2's message boxes after GDI+ has shut down unless Form2 is disposed first.
+        private void MyApplication_Shutdown(object sender, global::System.EventArgs e) {
+            MyProject.Forms.Form2.Dispose();
+        }
+        
         [global::System.STAThread()]
         internal static void Main(string[] Args) {
             MyProject.Application.Run(Args);
