@@ -70,7 +70,16 @@ namespace Files_Info_view
                 MyProject.Forms.Form1.FileList.Items.Clear();
                 MyProject.Forms.Form1.HideFileList.Items.Clear();
                 var dirInfo = new DirectoryInfo(targetf);
-                var dirs = dirInfo.GetDirectories();
+                DirectoryInfo[] dirs;
+                try
+                {
+                    dirs = dirInfo.GetDirectories();
+                }
+                catch (UnauthorizedAccessException ex)
+                {
+                    Interaction.MsgBox(ex.Message, MsgBoxStyle.Information, "F&F Viewer");
+                    return NavigationBack();
+                }
                 GetRootDirList = "";
                 foreach (DirectoryInfo dir in dirs)
                 {
@@ -181,7 +190,16 @@ namespace Files_Info_view
                 if (Directory.Exists(targetf))
                 {
                     var idInfo = new DirectoryInfo(targetf);
-                    var files = idInfo.GetFiles("*.*", System.IO.SearchOption.AllDirectories);
+                    FileInfo[] files;
+                    try
+                    {
+                        files = idInfo.GetFiles("*.*", System.IO.SearchOption.AllDirectories);
+                    }
+                    catch (UnauthorizedAccessException ex)
+                    {
+                        Interaction.MsgBox(ex.Message, MsgBoxStyle.Information, "F&F Viewer");
+                        return index;
+                    }
                     long SizeBytes = 0L;
                     foreach (var file in files)
                     {
@@ -208,7 +226,7 @@ namespace Files_Info_view
                                 MyProject.Forms.Form1.Label5.Text = SizeDirFull + " MB";
                             }
 
-                            if (SizeBytes > 1073741824L)
+                            if (SizeBytes >= 1073741824L)
                             {
                                 SizeDirFull = Conversions.ToString(SizeBytes / 1073741824.0);
                                 DecimalNumber1 = SizeDirFull;
@@ -271,7 +289,7 @@ namespace Files_Info_view
                     MyProject.Forms.Form3.LabelFileSize.Text = SizeFileFull + " MB";
                 }
 
-                if (Conversions.ToDouble(SizeFileFull) > 1073741824.0)
+                if (Conversions.ToDouble(SizeFileFull) >= 1073741824.0)
                 {
                     SizeFileFull = Conversions.ToString(Conversions.ToDouble(SizeFileFull) / 1073741824.0);
                     DecimalNumber7 = SizeFileFull;
@@ -311,10 +329,10 @@ namespace Files_Info_view
 
         public static int CopySubDirName()
         {
-            targetf = targetf + "/";
             int index = 0;
-            string DirectoryPath = Path.GetDirectoryName(targetf);
-            Clipboard.SetText(DirectoryPath);
+            string DirectoryPath = Path.GetDirectoryName(targetf + "/");
+            if (Operators.CompareString(targetf, "", false) != 0)
+                Clipboard.SetText(DirectoryPath);
             return index;
         }
 

@@ -1,9 +1,11 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Files_Info_view.My;
 using Xunit;
@@ -61,6 +63,32 @@ namespace Files_Info_view.Tests
         }
 
         protected void OpenAlpha() => Open(Path.GetFileName(Tree), "alpha");
+
+        [DllImport("libc")]
+        private static extern int geteuid();
+
+        [DllImport("libc")]
+        private static extern int seteuid(int euid);
+
+        // Makes the folder unreadable and runs the action as nobody where the tests run as root (root reads
+        // it all); returns the texts of the windows that it opens, as Dialogs does.
+        protected static List<string> Unreadable(string folder, Action action)
+        {
+            Directory.CreateDirectory(folder);
+            Process.Start("chmod", "000 " + folder).WaitForExit();
+            int euid = geteuid();
+            if (euid == 0)
+                seteuid(65534);
+            try
+            {
+                return Dialogs(action);
+            }
+            finally
+            {
+                seteuid(euid);
+                Process.Start("chmod", "755 " + folder).WaitForExit();
+            }
+        }
 
         // Runs the action; each modal window it opens is handed to answer, or closed. Returns their texts
         // (a message box's message). Mono runs no tick while one runs: answer runs after it.

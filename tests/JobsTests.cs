@@ -77,6 +77,10 @@ namespace Files_Info_view.Tests
             Assert.Equal(new[] { "a.txt", "b.jpg" }, Items(F.FileList.Items).Skip(2).OrderBy(x => x));
             Assert.Equal("1", F.Label2.Text);
             Assert.Equal("2", F.Label3.Text);
+            // A folder that can't be read: its message, then the folder that holds it is listed again.
+            Assert.Contains(Tree + "/locked", Unreadable(Tree + "/locked", () => Open(Path.GetFileName(Tree), "locked")).Single());
+            Assert.Equal(Tree, F.txtTarget.Text);
+            Assert.Contains("alpha", Items(F.FileList.Items));
         }
 
         [Fact]
@@ -108,6 +112,7 @@ namespace Files_Info_view.Tests
             F.Button1.PerformClick();
             Assert.Equal(Tree + "/alpha", F.Label05.Text);
             Assert.Equal((3006 / 1024.0).ToString("N2") + " KB", F.Label5.Text);
+            Assert.Contains(Tree + "/alpha/locked", Unreadable(Tree + "/alpha/locked", () => F.Button1.PerformClick()).Single());
         }
 
         [Fact]
@@ -147,9 +152,12 @@ namespace Files_Info_view.Tests
         [Fact]
         public void CopyTarget_PutsTheFolderPathOnTheClipboard()
         {
+            F.CopyTargetToolStripMenuItem.PerformClick(); // no folder open: nothing to copy
             OpenAlpha();
             F.CopyTargetToolStripMenuItem.PerformClick();
             Assert.Equal(Tree + "/alpha", Clipboard.GetText());
+            F.btnHome.PerformClick();
+            Assert.Equal(Tree, F.txtTarget.Text);
         }
 
         [Fact]
