@@ -844,7 +844,7 @@ namespace Files_Info_view
             this.SizeOption.Items.Add("GB");
             this.SizeOption.SelectedIndex = 2;
             Module1.GetDrivers();
-            Module1.targetf = Module1.DrivePachHDD;
+            Module1.targetf = Module1.DrivePathHDD;
             Module1.CountFiles = Conversions.ToString(0);
             Module1.CountFolders = Conversions.ToString(0);
             if (MyProject.Computer.FileSystem.DirectoryExists("C:\\F&F_viewer"))
@@ -863,8 +863,8 @@ namespace Files_Info_view
             Module1.CountFiles = Conversions.ToString(0);
             Module1.CountFolders = Conversions.ToString(0);
             this.txtTarget.Text = "";
-            Module1.targetf = Module1.DrivePachHDD;
-            if (Operators.CompareString(Module1.targetf, Module1.DrivePachHDD, false) == 0)
+            Module1.targetf = Module1.DrivePathHDD;
+            if (Operators.CompareString(Module1.targetf, Module1.DrivePathHDD, false) == 0)
             {
                 Module1.targetf += this.FolderList.Text;
             }
@@ -878,8 +878,8 @@ namespace Files_Info_view
 
         private void DriversList_SelectedIndexChanged(object sender, EventArgs e)
         {
-            Module1.DrivePachHDD = this.DriversList.Text;
-            this.Label01.Text = "Папки в " + Module1.DrivePachHDD;
+            Module1.DrivePathHDD = this.DriversList.Text;
+            this.Label01.Text = "Папки в " + Module1.DrivePathHDD;
             this.LabelStorageName.Text = this.DriversList.Text;
             Module1.HDDProperties();
         }
@@ -889,7 +889,7 @@ namespace Files_Info_view
             Module1.CountFiles = Conversions.ToString(0);
             Module1.CountFolders = Conversions.ToString(0);
             Module1.targetfBef = Module1.targetf;
-            if (Operators.CompareString(Module1.targetf, Module1.DrivePachHDD, false) == 0)
+            if (Operators.CompareString(Module1.targetf, Module1.DrivePathHDD, false) == 0)
             {
                 Module1.targetf += this.FileList.Text;
             }
@@ -957,7 +957,7 @@ namespace Files_Info_view
 
         private void CopyTargetToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Module1.CopySubDirName();
+            Module1.CopyTarget();
         }
 
         private void OpenContainFolderToolStripMenuItem_Click(object sender, EventArgs e)

@@ -88,8 +88,8 @@ namespace Files_Info_view
             Module1.PutFileName = this.txtFileName.Text;
             Module1.SaveDir = "C:\\F&F_viewer";
             Module1.SaveFile = Path.Combine(Module1.SaveDir, Module1.PutFileName + ".txt");
-            File.WriteAllText(Module1.SaveFile, "F&F Viewer 2.1 - " + Module1.actualtime + "\r\n\r\nStorage : " + Module1.DrivePachHDD + "\r\nПапка : " + Module1.targetf
-                + "\r\n\r\nПапки в " + Module1.DrivePachHDD + " : " + Module1.CountRootFolders + "\r\nПапки : " + Module1.CountFolders + "\r\nФайлове : " + Module1.CountFiles
+            File.WriteAllText(Module1.SaveFile, "F&F Viewer 2.1 - " + Module1.actualtime + "\r\n\r\nStorage : " + Module1.DrivePathHDD + "\r\nПапка : " + Module1.targetf
+                + "\r\n\r\nПапки в " + Module1.DrivePathHDD + " : " + Module1.CountRootFolders + "\r\nПапки : " + Module1.CountFolders + "\r\nФайлове : " + Module1.CountFiles
                 + "\r\nФайлове ( " + MyProject.Forms.Form1.FileTypeList.Text + " ) : " + Module1.CountSpecificFiles + "\r\nРазмер на папката : " + Module1.SizeDirFull
                 + "\r\n\r\n=== П А П К И   В   S T O R A G E: ===" + Module1.GetDirList + "\r\n\r\n=== П А П К И: ===" + Module1.GetRootDirList + "\r\n\r\n=== Ф А Й Л О В Е: ===" + Module1.GetFileList + "\r\n");
             Interaction.MsgBox("Файлът е записан в " + Module1.SaveFile, MsgBoxStyle.Information, "F&F Viewer");

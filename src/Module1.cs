@@ -11,7 +11,7 @@ namespace Files_Info_view
     [StandardModule]
     internal sealed partial class Module1
     {
-        public static string DrivePachHDD;
+        public static string DrivePathHDD;
         public static string targetf;
         public static string targetfBef;
         public static string SaveDir;
@@ -89,7 +89,7 @@ namespace Files_Info_view
                 }
 
                 CountFolders = Conversions.ToString(MyProject.Forms.Form1.FileList.Items.Count);
-                if (Operators.CompareString(targetf, DrivePachHDD, false) != 0)
+                if (Operators.CompareString(targetf, DrivePathHDD, false) != 0)
                     MyProject.Forms.Form1.FileList.Items.Add("=== Ф А Й Л О В Е: ===");
                 var fileInfo = new DirectoryInfo(targetf);
                 var files = fileInfo.GetFiles(MyProject.Forms.Form1.FileTypeList.Text);
@@ -115,7 +115,7 @@ namespace Files_Info_view
         public static int NavigationBack()
         {
             int index = 0;
-            if (Operators.CompareString(targetf + Path.DirectorySeparatorChar, DrivePachHDD, false) != 0)
+            if (Operators.CompareString(targetf + Path.DirectorySeparatorChar, DrivePathHDD, false) != 0)
             {
                 string str = targetf;
                 string substring = str.Substring(0, str.LastIndexOf(Path.DirectorySeparatorChar));
@@ -132,7 +132,7 @@ namespace Files_Info_view
             int index = 0;
             if (Operators.CompareString(MyProject.Forms.Form1.FileTypeList.Text, "*.*", false) == 0)
             {
-                if (Operators.CompareString(targetf, DrivePachHDD, false) == 0 | Operators.CompareString(targetf + Path.DirectorySeparatorChar, DrivePachHDD, false) == 0)
+                if (Operators.CompareString(targetf, DrivePathHDD, false) == 0 | Operators.CompareString(targetf + Path.DirectorySeparatorChar, DrivePathHDD, false) == 0)
                     CountFiles = Conversions.ToString(MyProject.Forms.Form1.FileList.Items.Count - Conversions.ToDouble(CountFolders));
                 else
                 {
@@ -147,7 +147,7 @@ namespace Files_Info_view
             }
             else
             {
-                if (!(Operators.CompareString(targetf, DrivePachHDD, false) == 0 | Operators.CompareString(targetf + Path.DirectorySeparatorChar, DrivePachHDD, false) == 0))
+                if (!(Operators.CompareString(targetf, DrivePathHDD, false) == 0 | Operators.CompareString(targetf + Path.DirectorySeparatorChar, DrivePathHDD, false) == 0))
                 {
                     CountSpecificFiles = Conversions.ToString(MyProject.Forms.Form1.FileList.Items.Count - Conversions.ToDouble(CountFolders) - 1.0);
                 }
@@ -185,15 +185,15 @@ namespace Files_Info_view
         {
             int index = 0;
             SizeDirFull = "";
-            if (!(Operators.CompareString(targetf + Path.DirectorySeparatorChar, DrivePachHDD, false) == 0) & !(Operators.CompareString(targetf, DrivePachHDD, false) == 0))
+            if (!(Operators.CompareString(targetf + Path.DirectorySeparatorChar, DrivePathHDD, false) == 0) & !(Operators.CompareString(targetf, DrivePathHDD, false) == 0))
             {
                 if (Directory.Exists(targetf))
                 {
-                    var idInfo = new DirectoryInfo(targetf);
+                    var dirInfo = new DirectoryInfo(targetf);
                     FileInfo[] files;
                     try
                     {
-                        files = idInfo.GetFiles("*.*", System.IO.SearchOption.AllDirectories);
+                        files = dirInfo.GetFiles("*.*", System.IO.SearchOption.AllDirectories);
                     }
                     catch (UnauthorizedAccessException ex)
                     {
@@ -264,7 +264,7 @@ namespace Files_Info_view
         {
             SizeFileFull = "";
             int index = 0;
-            if (Operators.CompareString(targetf, DrivePachHDD, false) != 0)
+            if (Operators.CompareString(targetf, DrivePathHDD, false) != 0)
                 Path1 = targetf + Path.DirectorySeparatorChar + MyProject.Forms.Form1.FileList.Text;
             else
                 Path1 = targetf + MyProject.Forms.Form1.FileList.Text;
@@ -312,7 +312,7 @@ namespace Files_Info_view
             int index = 0;
             if (Operators.CompareString(targetf, "", false) != 0)
             {
-                if (Operators.CompareString(targetf, DrivePachHDD, false) != 0)
+                if (Operators.CompareString(targetf, DrivePathHDD, false) != 0)
                 {
                     Path0 = targetf + Path.DirectorySeparatorChar + MyProject.Forms.Form1.FileList.Text;
                     if (System.IO.File.Exists(Path0)) Interaction.Shell("explorer /select,\"" + Path0 + "\"", AppWinStyle.NormalFocus);
@@ -327,7 +327,7 @@ namespace Files_Info_view
             return index;
         }
 
-        public static int CopySubDirName()
+        public static int CopyTarget()
         {
             int index = 0;
             string DirectoryPath = Path.GetDirectoryName(targetf + "/");
@@ -339,9 +339,9 @@ namespace Files_Info_view
         public static int HDDProperties()
         {
             int index = 0;
-            if (Operators.CompareString(DrivePachHDD, "", false) != 0)
+            if (Operators.CompareString(DrivePathHDD, "", false) != 0)
             {
-                var drive = new DriveInfo(DrivePachHDD);
+                var drive = new DriveInfo(DrivePathHDD);
                 long total = drive.IsReady ? drive.TotalSize : 0L;
                 if (total > 0L)
                 {
@@ -369,11 +369,11 @@ namespace Files_Info_view
         public static int GetFolders()
         {
             int index = 0;
-            if (Directory.Exists(DrivePachHDD))
+            if (Directory.Exists(DrivePathHDD))
             {
                 MyProject.Forms.Form1.FolderList.Items.Clear();
                 MyProject.Forms.Form1.HideDirList.Items.Clear();
-                var dirInfo = new DirectoryInfo(DrivePachHDD);
+                var dirInfo = new DirectoryInfo(DrivePathHDD);
                 var dirs = dirInfo.GetDirectories();
                 GetDirList = "";
                 foreach (DirectoryInfo dir in dirs)
@@ -393,8 +393,8 @@ namespace Files_Info_view
         public static int refreshNavigation()
         {
             int index = 0;
-            if (Operators.CompareString(targetf + Path.DirectorySeparatorChar, DrivePachHDD, false) == 0)
-                targetf = DrivePachHDD;
+            if (Operators.CompareString(targetf + Path.DirectorySeparatorChar, DrivePathHDD, false) == 0)
+                targetf = DrivePathHDD;
             if (Directory.Exists(targetf))
                 OpenFolderRoot();
             return index;

@@ -28,7 +28,7 @@ namespace Files_Info_view.Tests
             Directory.CreateDirectory(Tree + "/beta");
             File.WriteAllText(Tree + "/alpha/a.txt", "hello\n");
             File.WriteAllBytes(Tree + "/alpha/b.jpg", new byte[3000]);
-            Module1.DrivePachHDD = null;
+            Module1.DrivePathHDD = null;
             Module1.targetf = null;
             F = MyProject.Forms.Form1;
             F.Show();
