@@ -142,8 +142,7 @@ namespace Files_Info_view
         public Form1()
         {
             base.Load += new EventHandler(this.Form1_Load);
-            object obj = Form1.__ENCList;
-            lock (obj)
+            lock (Form1.__ENCList)
             {
                 Form1.__ENCList.Add(new WeakReference(this));
             }
@@ -847,10 +846,7 @@ namespace Files_Info_view
             Module1.targetf = Module1.DrivePathHDD;
             Module1.CountFiles = Conversions.ToString(0);
             Module1.CountFolders = Conversions.ToString(0);
-            if (MyProject.Computer.FileSystem.DirectoryExists("C:\\F&F_viewer"))
-            {
-            }
-            else
+            if (!MyProject.Computer.FileSystem.DirectoryExists("C:\\F&F_viewer"))
             {
                 FileSystem.MkDir("C:\\F&F_viewer");
             }

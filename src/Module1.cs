@@ -91,8 +91,7 @@ namespace Files_Info_view
                 CountFolders = Conversions.ToString(MyProject.Forms.Form1.FileList.Items.Count);
                 if (Operators.CompareString(targetf, DrivePathHDD, false) != 0)
                     MyProject.Forms.Form1.FileList.Items.Add("=== Ф А Й Л О В Е: ===");
-                var fileInfo = new DirectoryInfo(targetf);
-                var files = fileInfo.GetFiles(MyProject.Forms.Form1.FileTypeList.Text);
+                var files = dirInfo.GetFiles(MyProject.Forms.Form1.FileTypeList.Text);
                 GetFileList = "";
                 foreach (FileInfo file in files)
                 {
@@ -117,9 +116,7 @@ namespace Files_Info_view
             int index = 0;
             if (Operators.CompareString(targetf + Path.DirectorySeparatorChar, DrivePathHDD, false) != 0)
             {
-                string str = targetf;
-                string substring = str.Substring(0, str.LastIndexOf(Path.DirectorySeparatorChar));
-                targetf = substring;
+                targetf = targetf.Substring(0, targetf.LastIndexOf(Path.DirectorySeparatorChar));
             }
 
             MyProject.Forms.Form1.txtTarget.Text = targetf;
@@ -193,7 +190,7 @@ namespace Files_Info_view
                     FileInfo[] files;
                     try
                     {
-                        files = dirInfo.GetFiles("*.*", System.IO.SearchOption.AllDirectories);
+                        files = dirInfo.GetFiles("*.*", SearchOption.AllDirectories);
                     }
                     catch (UnauthorizedAccessException ex)
                     {
@@ -270,9 +267,7 @@ namespace Files_Info_view
                 Path1 = targetf + MyProject.Forms.Form1.FileList.Text;
             if (File.Exists(Path1))
             {
-                var fileInDirInfo = new FileInfo(Path1);
-                long fileLength = fileInDirInfo.Length;
-                SizeFileFull = fileLength.ToString();
+                SizeFileFull = new FileInfo(Path1).Length.ToString();
                 if (Conversions.ToDouble(SizeFileFull) < 1048576.0)
                 {
                     SizeFileFull = Conversions.ToString(Conversions.ToDouble(SizeFileFull) / 1024.0);
@@ -315,12 +310,12 @@ namespace Files_Info_view
                 if (Operators.CompareString(targetf, DrivePathHDD, false) != 0)
                 {
                     Path0 = targetf + Path.DirectorySeparatorChar + MyProject.Forms.Form1.FileList.Text;
-                    if (System.IO.File.Exists(Path0)) Interaction.Shell("explorer /select,\"" + Path0 + "\"", AppWinStyle.NormalFocus);
+                    if (File.Exists(Path0)) Interaction.Shell("explorer /select,\"" + Path0 + "\"", AppWinStyle.NormalFocus);
                 }
                 else
                 {
                     Path0 = targetf + MyProject.Forms.Form1.FileList.Text;
-                    if (System.IO.File.Exists(Path0)) Interaction.Shell("explorer /select,\"" + Path0 + "\"", AppWinStyle.NormalFocus);
+                    if (File.Exists(Path0)) Interaction.Shell("explorer /select,\"" + Path0 + "\"", AppWinStyle.NormalFocus);
                 }
             }
 

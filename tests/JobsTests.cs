@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Files_Info_view.Tests
 {
-    // One test a job of ../shared/JOBS.md, then the branches that they rest on.
+    // One test for each thing that the program does, then the branches that they rest on.
     public class JobsTests : Harness
     {
         [Fact]
